@@ -5,7 +5,7 @@ using System.Text.Json;
 
 namespace GALREVAN.Metadata.Entities
 {
-    public enum MetafieldType
+    public enum MetafieldTypeEnum
     {
         /// <summary>
         /// Number

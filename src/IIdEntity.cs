@@ -1,0 +1,9 @@
+using System;
+
+namespace GALREVAN.Framework.Entities
+{
+    public interface IIdEntity
+    {
+        Guid Id { get; set; }
+    }
+}
